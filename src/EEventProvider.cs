@@ -61,6 +61,18 @@ namespace torneTec.ManeuverEditorLib {
             // release a second time.
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // No sink helper exists for this interface, so the list holds none to unadvise.
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     /// <summary>
@@ -131,6 +143,20 @@ namespace torneTec.ManeuverEditorLib {
             // This comes after the release so the finalizer does not repeat it.
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_StepSteeringEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     /// <summary>
@@ -196,6 +222,20 @@ namespace torneTec.ManeuverEditorLib {
             // This prevents a second release by the finalizer.
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_PulseSteeringEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -257,6 +297,20 @@ namespace torneTec.ManeuverEditorLib {
             // This prevents a second release by the finalizer.
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_SineSteeringEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -315,6 +369,20 @@ namespace torneTec.ManeuverEditorLib {
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_StraightEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
         }
     }
 
@@ -375,6 +443,20 @@ namespace torneTec.ManeuverEditorLib {
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_CircleEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -433,6 +515,20 @@ namespace torneTec.ManeuverEditorLib {
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_FollowRoadEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
         }
     }
 
@@ -493,6 +589,20 @@ namespace torneTec.ManeuverEditorLib {
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_ModeElementsEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -552,6 +662,20 @@ namespace torneTec.ManeuverEditorLib {
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_LongitudinalProfileEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -610,6 +734,20 @@ namespace torneTec.ManeuverEditorLib {
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_LateralProfileEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
         }
     }
 
@@ -671,6 +809,20 @@ namespace torneTec.ManeuverEditorLib {
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_UserOutputEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -731,6 +883,20 @@ namespace torneTec.ManeuverEditorLib {
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_UserOutputsEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -789,6 +955,20 @@ namespace torneTec.ManeuverEditorLib {
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_EndConditionEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
         }
     }
 
@@ -849,6 +1029,20 @@ namespace torneTec.ManeuverEditorLib {
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_EndSegmentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -907,6 +1101,20 @@ namespace torneTec.ManeuverEditorLib {
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Detaches the advised sinks and lets go of the connection point.
+        public void Finalize()
+        {
+            // A provider whose Init never ran has no connection point and nothing to release.
+            if (this.m_ConnectionPoint == null)
+                return;
+            // Each advised sink is detached by the cookie that Advise returned for it.
+            foreach (_StandStillSegmentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            // Only a connection point of the COM server is a COM object to release.
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
         }
     }
 

@@ -68,6 +68,28 @@ namespace torneTec.ManeuverEditorLib
       this.Finalize();
       System.GC.SuppressFinalize(this);
     }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _ResetSegmentEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_ResetSegmentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
+    }
   }
   
   /// <summary>
@@ -153,6 +175,28 @@ namespace torneTec.ManeuverEditorLib
       this.Finalize();
       System.GC.SuppressFinalize(this);
     }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _InitializationSegmentEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_InitializationSegmentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
+    }
   }
   
   /// <summary>
@@ -237,6 +281,28 @@ namespace torneTec.ManeuverEditorLib
       this.Finalize();
       System.GC.SuppressFinalize(this);
     }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _ActuationSegmentEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_ActuationSegmentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
+    }
   }
   
   /// <summary>
@@ -318,6 +384,28 @@ namespace torneTec.ManeuverEditorLib
       // Cleanup runs before suppression, so it runs once.
       this.Finalize();
       System.GC.SuppressFinalize(this);
+    }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _SegmentEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_SegmentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
     }
   }
   
@@ -401,6 +489,28 @@ namespace torneTec.ManeuverEditorLib
       this.Finalize();
       System.GC.SuppressFinalize(this);
     }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _SegmentsEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_SegmentsEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
+    }
   }
   
   /// <summary>
@@ -482,6 +592,28 @@ namespace torneTec.ManeuverEditorLib
       // Cleanup runs before the finalizer is suppressed.
       this.Finalize();
       System.GC.SuppressFinalize(this);
+    }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _DriverEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_DriverEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
     }
   }
   
@@ -565,6 +697,28 @@ namespace torneTec.ManeuverEditorLib
       this.Finalize();
       System.GC.SuppressFinalize(this);
     }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _DriverSettingsEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_DriverSettingsEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
+    }
   }
   
   /// <summary>
@@ -646,6 +800,28 @@ namespace torneTec.ManeuverEditorLib
       // Cleanup runs before suppression, so it runs once.
       this.Finalize();
       System.GC.SuppressFinalize(this);
+    }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _AliasEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_AliasEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
     }
   }
   
@@ -729,6 +905,28 @@ namespace torneTec.ManeuverEditorLib
       this.Finalize();
       System.GC.SuppressFinalize(this);
     }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _ManeuverEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_ManeuverEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
+    }
   }
   
   /// <summary>
@@ -810,6 +1008,28 @@ namespace torneTec.ManeuverEditorLib
       // Cleanup runs before the finalizer is suppressed, so it runs once.
       this.Finalize();
       System.GC.SuppressFinalize(this);
+    }
+    
+    /// <summary>
+    ///Detaches the advised sinks of the interface _ManeuverEditorEvents and releases the connection point
+    ///</summary>
+    public void Finalize()
+    {
+      // A provider whose Init never ran has no connection point and nothing to release.
+      if ((this.m_ConnectionPoint == null))
+      {
+        return;
+      }
+      // Each advised sink is detached by the cookie that Advise returned for it.
+      foreach (_ManeuverEditorEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+      {
+        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      // Only a connection point of the COM server is a COM object to release.
+      if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+      {
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+      }
     }
   }
   
