@@ -19,6 +19,9 @@ namespace torneTec.ManeuverEditorLib.Tests
         private static string EventsName(Type provider) =>
             provider.Name.Substring(0, provider.Name.Length - "_EventProvider".Length);
 
+        private static Type SinkHelperOf(Type provider) =>
+            Library.GetType(provider.FullName.Replace("_EventProvider", "_SinkHelper"));
+
         private static IDisposable Connect(Type provider, RecordingConnectionPoint container)
         {
             var instance = (IDisposable)Activator.CreateInstance(provider, container);
@@ -34,7 +37,7 @@ namespace torneTec.ManeuverEditorLib.Tests
             {
                 var eventsName = EventsName(provider);
                 var events = Library.GetType("torneTec.ManeuverEditorLib." + eventsName, true);
-                var sinkHelper = Library.GetType(provider.FullName.Replace("_EventProvider", "_SinkHelper"));
+                var sinkHelper = SinkHelperOf(provider);
                 if (sinkHelper != null)
                     Assert.Contains(events, sinkHelper.GetInterfaces());
 
@@ -53,13 +56,13 @@ namespace torneTec.ManeuverEditorLib.Tests
         [Fact]
         public void DisposeUnadvisesEveryAdvisedSink()
         {
-            var withSinks = Providers().Where(p => Library.GetType(p.FullName.Replace("_EventProvider", "_SinkHelper")) != null).ToList();
+            var withSinks = Providers().Where(p => SinkHelperOf(p) != null).ToList();
             Assert.Equal(24, withSinks.Count);
             foreach (var provider in withSinks)
             {
                 var container = new RecordingConnectionPoint();
                 var instance = Connect(provider, container);
-                var sinkHelper = Library.GetType(provider.FullName.Replace("_EventProvider", "_SinkHelper"));
+                var sinkHelper = SinkHelperOf(provider);
                 var sinks = (ArrayList)provider.GetField("m_aEventSinkHelpers", Private).GetValue(instance);
                 foreach (var cookie in new[] { 7, 11 })
                 {
