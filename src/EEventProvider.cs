@@ -72,6 +72,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -156,6 +158,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -235,6 +239,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -310,6 +316,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -383,6 +391,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -456,6 +466,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -529,6 +541,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -602,6 +616,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -675,6 +691,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -748,6 +766,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -822,6 +842,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -896,6 +918,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -969,6 +993,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -1042,6 +1068,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 
@@ -1115,6 +1143,8 @@ namespace torneTec.ManeuverEditorLib {
             // Only a connection point of the COM server is a COM object to release.
             if (Marshal.IsComObject(this.m_ConnectionPoint))
                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            // Dropping the released point makes a later Dispose return at once.
+            this.m_ConnectionPoint = null;
         }
     }
 

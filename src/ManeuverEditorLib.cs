@@ -89,6 +89,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -196,6 +198,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -302,6 +306,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -406,6 +412,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -510,6 +518,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -614,6 +624,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -718,6 +730,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -822,6 +836,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -926,6 +942,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   
@@ -1030,6 +1048,8 @@ namespace torneTec.ManeuverEditorLib
       {
         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
       }
+      // Dropping the released point makes a later Dispose return at once.
+      this.m_ConnectionPoint = null;
     }
   }
   

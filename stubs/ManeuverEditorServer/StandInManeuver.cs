@@ -81,7 +81,10 @@ namespace ManeuverEditorServer
             if (!(file is string path) || !System.IO.File.Exists(path))
                 return false;
             var values = KeyValueFile.Read(path);
-            Open(values["Name"], Enum.Parse<ManeuverConstantsInternal>(values["Type"]), values["RoadFileName"], keepFile ? path : null);
+            if (!values.TryGetValue("Name", out var name) || !values.TryGetValue("Type", out var type)
+                || !Enum.TryParse(type, out ManeuverConstantsInternal maneuverType) || !values.TryGetValue("RoadFileName", out var roadFileName))
+                return false;
+            Open(name, maneuverType, roadFileName, keepFile ? path : null);
             return true;
         }
 

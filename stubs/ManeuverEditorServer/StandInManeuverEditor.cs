@@ -75,23 +75,32 @@ namespace ManeuverEditorServer
 
         public string GetRoadName(string ManeuverFilePath) => KeyValueFile.Read(ManeuverFilePath)["RoadFileName"];
 
-        public void Activate(string FilePath) => ActiveManeuver = (StandInManeuver)LoadManeuver(FilePath);
+        /// <summary>
+        /// Makes the maneuver in the file the active one; a file that holds none leaves the active
+        /// maneuver as it was.
+        /// </summary>
+        public void Activate(string FilePath) =>
+            ActiveManeuver = (StandInManeuver)LoadManeuver(FilePath) ?? throw new IOException($"'{FilePath}' holds no maneuver.");
 
         public void Modify(string FilePath)
         {
             object file = FilePath;
-            ActiveManeuver = new StandInManeuver();
-            ActiveManeuver.Link(ref file);
+            var maneuver = new StandInManeuver();
+            if (!maneuver.Link(ref file))
+                throw new IOException($"'{FilePath}' holds no maneuver.");
+            ActiveManeuver = maneuver;
         }
 
         public void Download() => ActiveManeuver.Download();
 
+        /// <summary>
+        /// The maneuver in the file, or null when the file holds none.
+        /// </summary>
         public object LoadManeuver(string bstrFilePath)
         {
             object file = bstrFilePath;
             var maneuver = new StandInManeuver();
-            maneuver.Load(ref file);
-            return maneuver;
+            return maneuver.Load(ref file) ? maneuver : null;
         }
 
         private bool HasUnsavedChanges => ActiveManeuver != null && ActiveManeuver.HasUnsavedChanges;

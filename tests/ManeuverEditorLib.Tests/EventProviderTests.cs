@@ -54,7 +54,7 @@ namespace torneTec.ManeuverEditorLib.Tests
         }
 
         [Fact]
-        public void DisposeUnadvisesEveryAdvisedSink()
+        public void DisposeUnadvisesEveryAdvisedSinkOnceHoweverOftenItIsCalled()
         {
             var withSinks = Providers().Where(p => SinkHelperOf(p) != null).ToList();
             Assert.Equal(24, withSinks.Count);
@@ -71,6 +71,7 @@ namespace torneTec.ManeuverEditorLib.Tests
                     sinks.Add(sink);
                 }
 
+                instance.Dispose();
                 instance.Dispose();
 
                 Assert.Equal(new[] { 7, 11 }, container.UnadvisedCookies);
