@@ -56,8 +56,7 @@ namespace ManeuverEditorServer
 
         public void Close(SaveOptionsInternal Option)
         {
-            if (Option != SaveOptionsInternal.saoIDontSave)
-                Save(Option);
+            Save(Option);
             IsOpen = false;
             HasUnsavedChanges = false;
         }
