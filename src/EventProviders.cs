@@ -32,7 +32,7 @@ namespace torneTec.ManeuverEditorLib {
                                                   0xbd, 0xb0, 0x1c, 0xfa, 0x49, 0xa6});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
             // Storing the found point lets later Advise and Unadvise calls skip the lookup.
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             // A new list replaces any earlier one, so Init runs once, before any sink helper is
             // stored.
@@ -122,7 +122,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x03, 0xbe, 0xee, 0x06, 0x92, 0xfb, 0x0c, 0x4b, 0xa1, 0xc7,
                                                   0xa4, 0xcb, 0x18, 0x94, 0x16, 0x52});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             // Creating the list here means helpers are only stored after Init.
             m_aEventSinkHelpers = new ArrayList();
@@ -205,7 +205,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x9d, 0x3f, 0xef, 0x9f, 0x4a, 0x00, 0x09, 0x4b, 0xb8, 0x6c,
                                                   0x48, 0x4a, 0x85, 0xba, 0xb5, 0x24});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -282,7 +282,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0xf9, 0x9c, 0x8a, 0x93, 0xa6, 0x36, 0x43, 0x42, 0x97, 0xbf,
                                                   0x0e, 0xf5, 0x16, 0xc0, 0x1e, 0x19});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -358,7 +358,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x11, 0x89, 0x7c, 0xa9, 0xa8, 0x3e, 0x08, 0x46, 0x9b, 0xec,
                                                   0x82, 0xc1, 0xee, 0xba, 0x1d, 0xa6});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -433,7 +433,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0xfd, 0x1d, 0x2d, 0x23, 0x59, 0xc7, 0x04, 0x4f, 0xa7, 0xd9,
                                                   0x4e, 0x20, 0xa3, 0x6b, 0xa8, 0x25});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -508,7 +508,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0xf3, 0xcb, 0x32, 0xec, 0xea, 0xec, 0xda, 0x4a, 0xbe, 0x2f,
                                                   0x88, 0xda, 0x45, 0xf3, 0xfd, 0x3d});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -583,7 +583,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x85, 0x61, 0xfa, 0xe5, 0x79, 0x73, 0x9c, 0x41, 0x9b, 0x7b,
                                                   0xc2, 0x26, 0xaf, 0xfd, 0xeb, 0x78});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -658,7 +658,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x6b, 0xd6, 0x72, 0xc5, 0x72, 0xab, 0x17, 0x44, 0xbb, 0xbd,
                                                   0x79, 0xb3, 0xf0, 0xdd, 0x6a, 0x85});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -733,7 +733,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x4d, 0xb9, 0xbb, 0x3d, 0x97, 0x23, 0x89, 0x4e, 0x92, 0x0f,
                                                   0x42, 0x23, 0xae, 0x88, 0x05, 0xc8});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -809,7 +809,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x1b, 0x6d, 0x98, 0x06, 0x9b, 0xeb, 0x5b, 0x45, 0xa7, 0xfd,
                                                   0xa5, 0x0e, 0x6e, 0x03, 0xc6, 0x36});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -885,7 +885,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0xb0, 0x3c, 0xae, 0x3a, 0x65, 0xae, 0x44, 0x48, 0xad, 0x27,
                                                   0xbe, 0x53, 0x19, 0x34, 0x54, 0x91});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -960,7 +960,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0xc9, 0x25, 0x20, 0xf6, 0xb0, 0xe4, 0x75, 0x4d, 0x8f, 0x11,
                                                   0x90, 0x2e, 0x8f, 0xd5, 0x17, 0x0b});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -1035,7 +1035,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x0e, 0xa3, 0x3f, 0x04, 0x85, 0xd5, 0x65, 0x49, 0x85, 0x6b,
                                                   0xd5, 0x2d, 0x78, 0xfa, 0x6e, 0x97});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -1110,7 +1110,7 @@ namespace torneTec.ManeuverEditorLib {
             Guid tmp_guid = new Guid(new byte[] { 0x5e, 0x77, 0x82, 0xe2, 0x96, 0xb8, 0xb0, 0x47, 0x82, 0xbe,
                                                   0x7b, 0x12, 0x93, 0x17, 0x99, 0x17});
             ((IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
 
             m_aEventSinkHelpers = new ArrayList();
         }

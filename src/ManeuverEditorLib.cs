@@ -30,8 +30,7 @@ namespace torneTec.ManeuverEditorLib
     ///</summary>
     private void Init()
     {
-      // Starts as null so the out argument has a defined value. The cast below leaves a null
-      // result as null.
+      // Starts as null so the out argument has a defined value.
       System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
       // FindConnectionPoint looks a connection point up by the interface ID of its event
       // interface, so these 16 bytes must match that interface's ID exactly. The Guid(byte[])
@@ -40,7 +39,7 @@ namespace torneTec.ManeuverEditorLib
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The connection point is cached here. Later Advise and Unadvise calls through this provider
       // all go to this one point.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The sink list is created only after the lookup succeeds. If FindConnectionPoint throws,
       // both fields stay null.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -151,7 +150,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {106, 41, 90, 222, 128, 33, 252, 66, 149, 219, 198, 42, 87, 205, 32, 141});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The cached connection point is used for every later advise and unadvise on this provider.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is built only after the lookup succeeds, so a failed lookup leaves both fields
       // null.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -261,7 +260,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {144, 41, 105, 241, 180, 172, 53, 64, 144, 234, 179, 186, 210, 62, 200, 97});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The connection point is cached for all later advise and unadvise calls.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is created only once the lookup has succeeded.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -367,7 +366,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {0, 196, 139, 7, 115, 33, 17, 66, 185, 233, 117, 68, 47, 179, 118, 80});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The cached point is shared by every advise and unadvise on this provider.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is created only after the lookup succeeds.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -473,7 +472,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {187, 69, 116, 109, 27, 117, 120, 73, 159, 182, 251, 94, 153, 128, 192, 161});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The connection point is cached for later advise and unadvise calls.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is created only after the lookup succeeds.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -579,7 +578,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {8, 101, 85, 254, 136, 33, 73, 79, 179, 13, 48, 113, 212, 141, 194, 223});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The cached point is used for every later advise and unadvise.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is created only after the lookup succeeds.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -685,7 +684,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {63, 201, 184, 74, 235, 63, 213, 74, 173, 203, 74, 247, 171, 159, 141, 181});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The connection point is cached for later advise and unadvise calls.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is created only after the lookup succeeds.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -791,7 +790,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {243, 239, 31, 179, 79, 32, 106, 75, 153, 224, 206, 125, 3, 3, 233, 171});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The cached point is shared by every advise and unadvise on this provider.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is created only after the lookup succeeds.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -897,7 +896,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {1, 121, 172, 48, 247, 197, 181, 69, 179, 162, 53, 145, 24, 29, 126, 162});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The connection point is cached for later advise and unadvise calls.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is created only after the lookup succeeds.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -1003,7 +1002,7 @@ namespace torneTec.ManeuverEditorLib
       System.Guid tmpIID =  new System.Guid(new byte[] {35, 190, 201, 85, 181, 57, 181, 68, 141, 209, 140, 89, 56, 65, 180, 94});
       ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
       // The cached point is used for every later advise and unadvise.
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       // The list is created only after the lookup succeeds.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
